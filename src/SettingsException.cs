@@ -4,7 +4,7 @@ namespace Shared.Core.Exceptions
 {
     public class SettingsException : Exception
     {
-        public SettingsException(string message = "PMS threw an exception.") : base(message)
+        public SettingsException(string message = "Settings threw an exception.") : base(message)
         {
         }
 

@@ -23,5 +23,5 @@ public class ExceptionTests
     public void PmsException() => Check(() => new PmsException(), m => new PmsException(m), (m, c) => new PmsException(m, c), "PMS threw an exception.");
 
     [Fact]
-    public void SettingsException() => Check(() => new SettingsException(), m => new SettingsException(m), (m, c) => new SettingsException(m, c), "PMS threw an exception.");
+    public void SettingsException() => Check(() => new SettingsException(), m => new SettingsException(m), (m, c) => new SettingsException(m, c), "Settings threw an exception.");
 }
